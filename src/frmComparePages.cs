@@ -1112,7 +1112,7 @@ namespace SimplePDFTools
                     }
                     if (page2 == null)
                     {
-                        backgroundWorker1.ReportProgress(0, lang.getMsg("rasterize1failed"));
+                        backgroundWorker1.ReportProgress(0, lang.getMsg("rasterize2failed"));
                     }
                     return;
                 }

@@ -16,8 +16,10 @@ namespace SimplePDFTools.Tests
             string output = Path.Combine(folder, "merged.pdf");
             Ui.Run(() =>
             {
+                // The dialog opens in the last folder; the user picks three files there.
+                Properties.Settings.Default.LastDirectory = folder;
                 frmSimpleMerge form = Ui.Open<frmSimpleMerge>();
-                Ui.Answers.Enqueue("\"" + one + "\" \"" + two + "\" \"" + locked + "\"");
+                Ui.Answers.Enqueue("\"one.pdf\" \"two.pdf\" \"locked.pdf\"");
                 Ui.Click(form, "buttonMergeAddFiles");
                 Assert.Equal(2, Ui.Field<System.Windows.Forms.ListView>(form, "listViewMergeFiles").Items.Count);
                 Assert.Contains(Ui.Messages, m => m.Contains("owner password") && m.Contains("locked.pdf"));

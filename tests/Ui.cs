@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -11,7 +12,7 @@ using Xunit;
 namespace SimplePDFTools.Tests
 {
     /// <summary>
-    /// Drives the program's forms as a user would: a test runs on a UI thread of its own, and a
+    /// Drives the program's forms as a user would: the tests run in turn on one UI thread, and a
     /// timer answers each modal dialog that opens, in order, from Answers (a file name for a file
     /// dialog, a password for frmPassword; a folder dialog keeps the folder it was opened with),
     /// and closes each message box, keeping its text in Messages.
@@ -20,12 +21,17 @@ namespace SimplePDFTools.Tests
     {
         public static readonly Queue<string> Answers = new Queue<string>();
         public static readonly List<string> Messages = new List<string>();
-        private static bool answering;
+        private static readonly HashSet<Form> pending = new HashSet<Form>();
+
+        // One UI thread for all tests: Mono posts the workers' completions to the first UI thread.
+        private static readonly BlockingCollection<Action> uiWork = new BlockingCollection<Action>();
+        private static Thread uiThread;
 
         public static void Run(Action body)
         {
             Exception failure = null;
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            Action test = () =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => AnswerDialogs();
@@ -36,29 +42,41 @@ namespace SimplePDFTools.Tests
                 {
                     timer.Stop();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                    done.Set();
                 }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
+            };
+            if (uiThread == null)
+            {
+                uiThread = new Thread(() => { foreach (Action work in uiWork.GetConsumingEnumerable()) work(); }) { IsBackground = true };
+                uiThread.SetApartmentState(ApartmentState.STA);
+                uiThread.Start();
+            }
             Answers.Clear();
             Messages.Clear();
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(40)), "the forms did not finish");
+            uiWork.Add(test);
+            Assert.True(done.WaitOne(TimeSpan.FromMinutes(2)), "the forms did not finish");
             if (failure != null) throw new Exception("UI test failed", failure);
             Assert.Empty(Answers);
         }
 
         private static void AnswerDialogs()
         {
-            if (answering) return;
-            answering = true;
-            try
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                // A dialog is answered after this tick, since a click may open the next dialog.
+                if (!form.Visible || !form.Modal || !pending.Add(form)) continue;
+                form.BeginInvoke((Action)(() =>
                 {
+                    pending.Remove(form);
                     if (form is frmMessageBox)
                     {
                         Messages.Add(Field<string>(form, "message"));
                         Field<Button>(form, "buttonOK").PerformClick();
+                    }
+                    else if (form is frmPassword && Answers.Count == 0)
+                    {
+                        Messages.Add("Unexpected password dialog");
+                        Field<Button>(form, "buttonCancel").PerformClick();
                     }
                     else if (form is frmPassword)
                     {
@@ -68,7 +86,7 @@ namespace SimplePDFTools.Tests
                     else if (form.GetType().Name == "MessageBoxForm")
                     {
                         // Mono's own message box, which its file dialogs show for a name they refuse.
-                        Messages.Add("Mono: " + form.Text);
+                        Messages.Add("Mono: " + Field<string>(form, "msgbox_text"));
                         form.Close();
                     }
                     else if (form.GetType().Name == "DialogForm")
@@ -76,7 +94,12 @@ namespace SimplePDFTools.Tests
                         // Mono's own file and folder dialogs: the name is typed, then Open, Save or OK.
                         object dialog = form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
                             .Select(f => f.GetValue(form)).First(v => v is CommonDialog);
-                        if (dialog is FileDialog)
+                        if (dialog is FileDialog && Answers.Count == 0)
+                        {
+                            Messages.Add("Unexpected file dialog");
+                            Field<Button>(dialog, "cancelButton").PerformClick();
+                        }
+                        else if (dialog is FileDialog)
                         {
                             Field<ComboBox>(dialog, "fileNameComboBox").Text = Answers.Dequeue();
                             Field<Button>(dialog, "openSaveButton").PerformClick();
@@ -86,11 +109,7 @@ namespace SimplePDFTools.Tests
                             Field<Button>(dialog, "okButton").PerformClick();
                         }
                     }
-                }
-            }
-            finally
-            {
-                answering = false;
+                }));
             }
         }
 

@@ -1,0 +1,98 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SimplePDFTools.Tests
+{
+    public class ImageToolTests
+    {
+        /// <summary>frmRasterize looks for gdiplus.dll on PATH: a link to Mono's libgdiplus, after a ';'.</summary>
+        private static void PutGdiplusOnPath(string folder)
+        {
+            string gdi = Directory.CreateDirectory(Path.Combine(folder, "gdi")).FullName;
+            File.Copy("/usr/lib/libgdiplus.so.0", Path.Combine(gdi, "gdiplus.dll"));
+            Environment.SetEnvironmentVariable("PATH", Environment.GetEnvironmentVariable("PATH") + ":;" + gdi);
+        }
+
+        [Fact]
+        public void ConvertsEachPageToAnImageAtTheChosenDpi()
+        {
+            string folder = TestFiles.NewFolder();
+            PutGdiplusOnPath(folder);
+            string source = TestFiles.Pdf(Path.Combine(folder, "pages.pdf"), new[] { "A", "B" });
+            Ui.Run(() =>
+            {
+                frmRasterize form = Ui.Open<frmRasterize>();
+                Ui.Answers.Enqueue(source);
+                Ui.Click(form, "buttonSelectFile");
+                Ui.Field<ComboBox>(form, "comboBoxFiletype").Text = "PNG";
+                Ui.Field<TextBox>(form, "textBoxDPI").Text = "601";
+                Ui.Messages.Clear();
+                Ui.Click(form, "buttonCreate");
+                Assert.Equal(new[] { Language.Instance.getMsg("rasterdpiinvalid") }, Ui.Messages.ToArray());
+                Ui.Field<TextBox>(form, "textBoxDPI").Text = "144";
+                Ui.Click(form, "buttonCreate");
+                Ui.WaitForWorkers(form);
+            });
+            foreach (string page in new[] { "pages_1.png", "pages_2.png" })
+            {
+                using (Image image = Image.FromFile(Path.Combine(folder, page)))
+                {
+                    // An A4 page, 595 x 842 points, at twice 72 DPI.
+                    Assert.Equal(new Size(1190, 1684), image.Size);
+                }
+            }
+            Assert.False(File.Exists(Path.Combine(folder, "pages_3.png")));
+        }
+
+        [Fact]
+        public void CountsThenExtractsTheImages()
+        {
+            string folder = TestFiles.NewFolder();
+            string photo = TestFiles.Image(Path.Combine(folder, "photo.jpg"), 40, 30, ImageFormat.Jpeg);
+            string source = TestFiles.Pdf(Path.Combine(folder, "images.pdf"), new[] { "A", "B" }, image: photo);
+            Ui.Run(() =>
+            {
+                frmExtractImages form = Ui.Open<frmExtractImages>();
+                Ui.Answers.Enqueue(source);
+                Ui.Click(form, "buttonSelectFile");
+                Ui.WaitForWorkers(form);
+                Assert.Equal("1", Ui.Field<Label>(form, "labelNumberOfImages").Text);
+                Ui.Click(form, "buttonCreate");
+                Ui.WaitForWorkers(form);
+            });
+            using (Image image = Image.FromFile(Path.Combine(folder, "images_1.jpg")))
+            {
+                Assert.Equal(new Size(40, 30), image.Size);
+            }
+        }
+
+        [Fact]
+        public void ComparePagesOverlaysTwoDifferentPages()
+        {
+            string folder = TestFiles.NewFolder();
+            string one = TestFiles.Pdf(Path.Combine(folder, "one.pdf"), new[] { "Left" });
+            string two = TestFiles.Pdf(Path.Combine(folder, "two.pdf"), new[] { "Right side" });
+            Ui.Run(() =>
+            {
+                frmComparePages form = Ui.Open<frmComparePages>();
+                Ui.Answers.Enqueue(one);
+                Ui.Click(form, "buttonSelectFile1");
+                Ui.Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Ui.Answers.Enqueue(two);
+                Ui.Click(form, "buttonSelectFile2");
+                Ui.Click(form, "buttonUpdate");
+                Ui.WaitForWorkers(form);
+                Bitmap overlay = (Bitmap)Ui.Field<PictureBox>(form, "pictureBoxCompare").Image;
+                // A4 at the default 100 DPI, with both pages' text drawn on the background.
+                Assert.Equal(new Size(827, 1170), overlay.Size);
+                int drawn = 0;
+                for (int x = 90; x < 400; x++) for (int y = 110; y < 150; y++) if (overlay.GetPixel(x, y) != overlay.GetPixel(5, 5)) drawn++;
+                Assert.True(drawn > 100);
+            });
+        }
+    }
+}
