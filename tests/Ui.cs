@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -22,10 +23,18 @@ namespace SimplePDFTools.Tests
         public static readonly List<string> Messages = new List<string>();
         private static bool answering;
 
+        // Mono's WindowsFormsSynchronizationContext posts every BackgroundWorker completion to a
+        // control made once, on the first UI thread; so all tests share that one thread.
+        private static readonly BlockingCollection<Action> bodies = new BlockingCollection<Action>();
+        private static Thread uiThread;
+
         public static void Run(Action body)
         {
             Exception failure = null;
-            Thread thread = new Thread(() =>
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            Answers.Clear();
+            Messages.Clear();
+            bodies.Add(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => AnswerDialogs();
@@ -36,13 +45,16 @@ namespace SimplePDFTools.Tests
                 {
                     timer.Stop();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                    done.Set();
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            Answers.Clear();
-            Messages.Clear();
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(40)), "the forms did not finish");
+            if (uiThread == null)
+            {
+                uiThread = new Thread(() => { foreach (Action next in bodies.GetConsumingEnumerable()) next(); }) { IsBackground = true };
+                uiThread.SetApartmentState(ApartmentState.STA);
+                uiThread.Start();
+            }
+            Assert.True(done.Wait(TimeSpan.FromSeconds(40)), "the forms did not finish");
             if (failure != null) throw new Exception("UI test failed", failure);
             Assert.Empty(Answers);
         }
