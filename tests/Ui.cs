@@ -27,6 +27,9 @@ namespace SimplePDFTools.Tests
             Exception failure = null;
             Thread thread = new Thread(() =>
             {
+                // Mono posts worker completions to the first UI thread; each run posts to its own.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SynchronizationContext.SetSynchronizationContext(new ThreadContext());
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => AnswerDialogs();
                 timer.Start();
@@ -92,6 +95,19 @@ namespace SimplePDFTools.Tests
             {
                 answering = false;
             }
+        }
+
+        private class ThreadContext : SynchronizationContext
+        {
+            private readonly Control control = new Control();
+
+            public ThreadContext() { control.CreateControl(); }
+
+            public override void Post(SendOrPostCallback d, object state) { control.BeginInvoke(d, state); }
+
+            public override void Send(SendOrPostCallback d, object state) { control.Invoke(d, state); }
+
+            public override SynchronizationContext CreateCopy() { return this; }
         }
 
         public static T Field<T>(object owner, string name)
