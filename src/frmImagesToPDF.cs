@@ -28,6 +28,7 @@ namespace SimplePDFTools
         ArrayList bwFiles;
         bool bwResult;
         string bwFilename;
+        QuickPDF.PDFLibrary bwQuickPDF;
 
         public frmImagesToPDF()
         {
@@ -227,6 +228,8 @@ namespace SimplePDFTools
                     }
                     bwResult = true;
                     bwFilename = saveFileDialog1.FileName;
+                    // Taken here, so a first use of the library shows its messages on this thread.
+                    bwQuickPDF = QuickPDFWrapper.Instance.GetReference();
 
                     buttonExit.Enabled = false;
                     buttonAddImages.Enabled = false;
@@ -247,7 +250,7 @@ namespace SimplePDFTools
         // One page per image, in list order, each page the image's size in points.
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            QuickPDF.PDFLibrary quickPDF = QuickPDFWrapper.Instance.GetReference();
+            QuickPDF.PDFLibrary quickPDF = bwQuickPDF;
             int document = 0;
             try
             {

@@ -30,6 +30,12 @@ namespace SimplePDFTools.Tests
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => AnswerDialogs();
                 timer.Start();
+                // Mono's WindowsFormsSynchronizationContext posts to one control made on the first UI
+                // thread, which has ended; without one of this thread, a worker's completion never runs.
+                new WindowsFormsSynchronizationContext();
+                Control invoker = new Control();
+                invoker.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, invoker);
                 try { body(); }
                 catch (Exception e) { failure = e; }
                 finally
