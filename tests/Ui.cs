@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -11,7 +12,7 @@ using Xunit;
 namespace SimplePDFTools.Tests
 {
     /// <summary>
-    /// Drives the program's forms as a user would: a test runs on a UI thread of its own, and a
+    /// Drives the program's forms as a user would: the tests run in turn on one UI thread, and a
     /// timer answers each modal dialog that opens, in order, from Answers (a file name for a file
     /// dialog, a password for frmPassword; a folder dialog keeps the folder it was opened with),
     /// and closes each message box, keeping its text in Messages.
@@ -22,10 +23,17 @@ namespace SimplePDFTools.Tests
         public static readonly List<string> Messages = new List<string>();
         private static bool answering;
 
+        // One UI thread for all tests: Mono's WindowsFormsSynchronizationContext posts the
+        // workers' completions to a control of the first UI thread, so a second thread never
+        // gets them.
+        private static readonly BlockingCollection<Action> uiWork = new BlockingCollection<Action>();
+        private static Thread uiThread;
+
         public static void Run(Action body)
         {
             Exception failure = null;
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            Action test = () =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => AnswerDialogs();
@@ -36,13 +44,19 @@ namespace SimplePDFTools.Tests
                 {
                     timer.Stop();
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+                    done.Set();
                 }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
+            };
+            if (uiThread == null)
+            {
+                uiThread = new Thread(() => { foreach (Action work in uiWork.GetConsumingEnumerable()) work(); }) { IsBackground = true };
+                uiThread.SetApartmentState(ApartmentState.STA);
+                uiThread.Start();
+            }
             Answers.Clear();
             Messages.Clear();
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(40)), "the forms did not finish");
+            uiWork.Add(test);
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(40)), "the forms did not finish");
             if (failure != null) throw new Exception("UI test failed", failure);
             Assert.Empty(Answers);
         }
