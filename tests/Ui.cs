@@ -33,18 +33,9 @@ namespace SimplePDFTools.Tests
             ManualResetEvent done = new ManualResetEvent(false);
             Action test = () =>
             {
-                // Mono posts worker completions to the first UI thread; each run posts to its own.
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                SynchronizationContext.SetSynchronizationContext(new ThreadContext());
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => AnswerDialogs();
                 timer.Start();
-                // Mono's WindowsFormsSynchronizationContext posts to one control made on the first UI
-                // thread, which has ended; without one of this thread, a worker's completion never runs.
-                new WindowsFormsSynchronizationContext();
-                Control invoker = new Control();
-                invoker.CreateControl();
-                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, invoker);
                 try { body(); }
                 catch (Exception e) { failure = e; }
                 finally
@@ -120,19 +111,6 @@ namespace SimplePDFTools.Tests
                     }
                 }));
             }
-        }
-
-        private class ThreadContext : SynchronizationContext
-        {
-            private readonly Control control = new Control();
-
-            public ThreadContext() { control.CreateControl(); }
-
-            public override void Post(SendOrPostCallback d, object state) { control.BeginInvoke(d, state); }
-
-            public override void Send(SendOrPostCallback d, object state) { control.Invoke(d, state); }
-
-            public override SynchronizationContext CreateCopy() { return this; }
         }
 
         public static T Field<T>(object owner, string name)
