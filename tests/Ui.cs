@@ -73,6 +73,11 @@ namespace SimplePDFTools.Tests
                         Messages.Add(Field<string>(form, "message"));
                         Field<Button>(form, "buttonOK").PerformClick();
                     }
+                    else if (form is frmAbout)
+                    {
+                        Messages.Add(Field<Label>(form, "labelVersion").Text);
+                        Field<Button>(form, "buttonOK").PerformClick();
+                    }
                     else if (form is frmPassword && Answers.Count == 0)
                     {
                         Messages.Add("Unexpected password dialog");
