@@ -9,7 +9,6 @@ namespace SimplePDFTools
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new frmMenu());
         }
     }
