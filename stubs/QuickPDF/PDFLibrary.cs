@@ -24,7 +24,6 @@ namespace QuickPDF
             public int[] Security = new int[11];
             public int Page = 1;
             public XImage Image;
-            public Dictionary<int, XImage> Images = new Dictionary<int, XImage>();
         }
 
         private class DAFile
@@ -88,9 +87,10 @@ namespace QuickPDF
         public int LoadFromFile(string fileName, string password)
         {
             Document document = new Document();
+            string full = Path.GetFullPath(fileName);
             try
             {
-                document.Source = Open(fileName, password, PdfDocumentOpenMode.Import);
+                document.Source = Open(full, password, PdfDocumentOpenMode.Import);
             }
             catch
             {
@@ -98,7 +98,7 @@ namespace QuickPDF
             }
             try
             {
-                document.Pdf = PdfReader.Open(Path.GetFullPath(fileName), password ?? "", PdfDocumentOpenMode.Modify);
+                document.Pdf = PdfReader.Open(full, password ?? "", PdfDocumentOpenMode.Modify);
             }
             catch
             {
@@ -107,14 +107,13 @@ namespace QuickPDF
                 document.Pdf = new PdfDocument();
                 document.Pdf.Version = document.Source.Version;
                 foreach (PdfPage page in document.Source.Pages) document.Pdf.AddPage(page);
-                foreach (string key in new[] { "/Title", "/Author", "/Subject", "/Keywords", "/Creator", "/Producer" })
+                foreach (string key in InfoKeys.Skip(1))
                 {
                     document.Pdf.Info.Elements.SetString(key, document.Source.Info.Elements.GetString(key));
                 }
             }
             PdfSecurityHandler handler = document.Source.SecurityHandler;
             bool encrypted = handler.Elements.Count > 0;
-            string full = Path.GetFullPath(fileName);
             int p = encrypted ? handler.Elements.GetInteger("/P") : -1;
             document.Security[0] = encrypted ? 1 : 0;
             document.Security[1] = encrypted && !Opens(full, "", PdfDocumentOpenMode.Import) ? 3 : 0;
@@ -256,26 +255,23 @@ namespace QuickPDF
         {
             try
             {
-                XImage image;
-                using (System.Drawing.Image bitmap = System.Drawing.Image.FromFile(Path.GetFullPath(fileName)))
+                string full = Path.GetFullPath(fileName);
+                using (System.Drawing.Image bitmap = System.Drawing.Image.FromFile(full))
                 {
-                    MemoryStream stream = new MemoryStream();
                     // PDFsharp's own readers take JPEG and PNG; other formats are passed on as PNG.
+                    MemoryStream stream = new MemoryStream();
                     if (bitmap.RawFormat.Equals(System.Drawing.Imaging.ImageFormat.Jpeg))
                     {
-                        stream.Write(File.ReadAllBytes(Path.GetFullPath(fileName)), 0, (int)new FileInfo(Path.GetFullPath(fileName)).Length);
+                        stream = new MemoryStream(File.ReadAllBytes(full));
                     }
                     else
                     {
                         bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                        stream.Position = 0;
                     }
-                    stream.Position = 0;
-                    image = XImage.FromStream(stream);
+                    Selected.Image = XImage.FromStream(stream);
                 }
-                int id = nextId++;
-                Selected.Images[id] = image;
-                Selected.Image = image;
-                return id;
+                return nextId++;
             }
             catch
             {
