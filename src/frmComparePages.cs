@@ -659,6 +659,9 @@ namespace SimplePDFTools
                         // of an image created by Image.FromStream.
                         MemoryStream ms = new MemoryStream(jpegData);
                         compare = Image.FromStream(ms);
+                        // Mono's GDI+ reads no resolution from a BMP, and the Fit page options
+                        // copy the page's resolution, so the page gets the DPI it was rendered at.
+                        ((Bitmap)compare).SetResolution(dpi, dpi);
                     }
                     catch { compare = null; }
                 }

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -92,6 +93,70 @@ namespace SimplePDFTools.Tests
                 int drawn = 0;
                 for (int x = 90; x < 400; x++) for (int y = 110; y < 150; y++) if (overlay.GetPixel(x, y) != overlay.GetPixel(5, 5)) drawn++;
                 Assert.True(drawn > 100);
+            });
+        }
+
+        /// <summary>Runs in a fresh domain, whose settings file lies in the fresh folder that XDG_DATA_HOME names.</summary>
+        private static void SaveAndReloadTheSettings()
+        {
+            Properties.Settings settings = Properties.Settings.Default;
+            settings.LastDirectory = "/tmp";
+            settings.Save();
+            settings.Reload();
+            Color[] read = { settings.CompareColor1, settings.CompareColor2, settings.TransparentColor1, settings.TransparentColor2,
+                settings.BackgroundColor, settings.IntersectColor };
+            AppDomain.CurrentDomain.SetData("read", read.Select(c => c.ToArgb()).ToArray());
+        }
+
+        [Fact]
+        public void CompareColoursReadBackAsTheirDefaultsAfterASave()
+        {
+            string previous = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", TestFiles.NewFolder());
+            AppDomain domain = AppDomain.CreateDomain("settings", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(SaveAndReloadTheSettings);
+                Color[] defaults = { Color.Red, Color.Blue, Color.White, Color.White, Color.White, Color.Lime };
+                Assert.Equal(defaults.Select(c => c.ToArgb()), (int[])domain.GetData("read"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", previous);
+            }
+        }
+
+        [Fact]
+        public void FitPage2ToPage1GivesAnOverlayOfPage1Size()
+        {
+            string folder = TestFiles.NewFolder();
+            string small = TestFiles.Pdf(Path.Combine(folder, "small.pdf"), new[] { "Left" }, size: PdfSharp.PageSize.A5);
+            string large = TestFiles.Pdf(Path.Combine(folder, "large.pdf"), new[] { "Right side" });
+            Ui.Run(() =>
+            {
+                frmComparePages form = Ui.Open<frmComparePages>();
+                Ui.Answers.Enqueue(small);
+                Ui.Click(form, "buttonSelectFile1");
+                Ui.Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Ui.Answers.Enqueue(large);
+                Ui.Click(form, "buttonSelectFile2");
+                Ui.Field<RadioButton>(form, "radioButtonColorsSingle1").Checked = true;
+                Ui.Field<RadioButton>(form, "radioButtonColorsSingle2").Checked = true;
+                Ui.Field<RadioButton>(form, "radioButtonResizeFit2to1").Checked = true;
+                Ui.Click(form, "buttonUpdate");
+                Ui.WaitForWorkers(form);
+                Bitmap overlay = (Bitmap)Ui.Field<PictureBox>(form, "pictureBoxCompare").Image;
+                // A5 at the default 100 DPI; page 1 in red, page 2 shrunk onto it in blue, on white.
+                Assert.Equal(new Size(584, 827), overlay.Size);
+                int red = 0, blue = 0;
+                for (int x = 0; x < 400; x++) for (int y = 50; y < 200; y++)
+                {
+                    int argb = overlay.GetPixel(x, y).ToArgb();
+                    if (argb == Color.Red.ToArgb()) red++;
+                    if (argb == Color.Blue.ToArgb()) blue++;
+                }
+                Assert.True(red > 100 && blue > 100, red + " red, " + blue + " blue");
             });
         }
     }

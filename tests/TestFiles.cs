@@ -30,15 +30,16 @@ namespace SimplePDFTools.Tests
         }
 
         /// <summary>A PDF with one page for each text, each page showing its text; rotations,
-        /// passwords, denied printing and an image drawn on the first page are optional.</summary>
+        /// passwords, denied printing, an image drawn on the first page and the page size are optional.</summary>
         public static string Pdf(string path, string[] pageTexts, int[] rotations = null, string user = null, string owner = null,
-            bool permitPrint = true, string image = null)
+            bool permitPrint = true, string image = null, PdfSharp.PageSize size = PdfSharp.PageSize.A4)
         {
             using (PdfDocument document = new PdfDocument())
             {
                 for (int i = 0; i < pageTexts.Length; i++)
                 {
                     PdfPage page = document.AddPage();
+                    page.Size = size;
                     using (XGraphics graphics = XGraphics.FromPdfPage(page))
                     {
                         graphics.DrawString(pageTexts[i], new XFont("DejaVu Sans", 20), XBrushes.Black, 72, 100);
