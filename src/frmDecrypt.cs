@@ -95,8 +95,6 @@ namespace SimplePDFTools
             try
             {
                 PDFInfo info;
-                PasswordCache passwordCache;
-                string filePassword = "";
 
                 openFileDialog1.CheckFileExists = true;
                 openFileDialog1.CheckPathExists = true;
@@ -117,56 +115,17 @@ namespace SimplePDFTools
                     lastDirectory = fi.DirectoryName;
                     Properties.Settings.Default.LastDirectory = lastDirectory;
                     Properties.Settings.Default.Save();
-                    QuickPDFWrapper pdf = QuickPDFWrapper.Instance;
-                    passwordCache = PasswordCache.Instance;
-                    // Passwords are tried in this order: none, the last one used, the one cached
-                    // for this file, then the user.
-                    info = pdf.GetPDFInfo(filename, "");
+                    if (!PasswordCache.Instance.GetPDFInfo(filename, out info))
+                    {
+                        this.Cursor = Cursors.Default;
+                        return;
+                    }
+
                     if (info.InvalidPassword)
                     {
-                        filePassword = passwordCache.GetLast();
-                        if (filePassword != "")
-                        {
-                            info = pdf.GetPDFInfo(filename, filePassword);
-                        }
-
-                        if (info.InvalidPassword)
-                        {
-                            filePassword = passwordCache.Get(filename);
-                            if (filePassword != "")
-                            {
-                                info = pdf.GetPDFInfo(filename, filePassword);
-                            }
-
-                            if (info.InvalidPassword)
-                            {
-                                frmPassword fp = new frmPassword();
-                                fp.filename = fi.Name;
-                                if (fp.ShowDialog() == DialogResult.Cancel)
-                                {
-                                    this.Cursor = Cursors.Default;
-                                    return;
-                                }
-                                else
-                                {
-                                    filePassword = fp.password;
-                                    if (filePassword != "")
-                                    {
-                                        info = pdf.GetPDFInfo(filename, filePassword);
-                                    }
-
-                                    if (info.InvalidPassword)
-                                    {
-                                        this.Cursor = Cursors.Default;
-                                        MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                        return;
-                                    }
-                                }
-                            }
-                        }
-
-                        // Cached under the full path, the key buttonCreate_Click looks it up with.
-                        passwordCache.Add(filename, filePassword);
+                        this.Cursor = Cursors.Default;
+                        MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
 
                     if (!info.isValid)

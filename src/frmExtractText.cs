@@ -99,10 +99,8 @@ namespace SimplePDFTools
         {
             try
             {
-                QuickPDFWrapper quickPDF = QuickPDFWrapper.Instance;
                 PasswordCache passwordCache = PasswordCache.Instance;
                 PDFInfo pdfInfo;
-                string password = "";
 
                 openFileDialog1.CheckFileExists = true;
                 openFileDialog1.CheckPathExists = true;
@@ -127,33 +125,11 @@ namespace SimplePDFTools
                     Properties.Settings.Default.LastDirectory = lastDirectory;
                     Properties.Settings.Default.Save();
 
-                    // Check file: no password, last password, cached password, then ask
-                    pdfInfo = quickPDF.GetPDFInfo(filenameTemp, "");
+                    if (!passwordCache.GetPDFInfo(filenameTemp, out pdfInfo)) return;
                     if (pdfInfo.InvalidPassword)
                     {
-                        password = passwordCache.GetLast();
-                        if (password != "") pdfInfo = quickPDF.GetPDFInfo(filenameTemp, password);
-                        if (pdfInfo.InvalidPassword)
-                        {
-                            password = passwordCache.Get(filenameTemp);
-                            if (password != "") pdfInfo = quickPDF.GetPDFInfo(filenameTemp, password);
-                            if (pdfInfo.InvalidPassword)
-                            {
-                                frmPassword dialog = new frmPassword();
-                                dialog.filename = fileinfo.Name;
-                                if (dialog.ShowDialog() == DialogResult.Cancel) return;
-                                password = dialog.password;
-                                if (password != "") pdfInfo = quickPDF.GetPDFInfo(filenameTemp, password);
-                                if (pdfInfo.InvalidPassword)
-                                {
-                                    MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    return;
-                                }
-                            }
-                        }
-
-                        // Add to cache
-                        passwordCache.Add(filenameTemp, password);
+                        MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
 
                     if (!pdfInfo.isValid)

@@ -118,51 +118,17 @@ namespace SimplePDFTools
                     foreach (string filename in openFileDialog1.FileNames)
                     {
                         FileInfo fi = new FileInfo(filename);
-                        string filePassword = "";
-                        // Passwords are tried in this order: none, the last one used, the one
-                        // cached for this file, then the user.
-                        PDFInfo info = pdf.GetPDFInfo(filename, "");
+                        PDFInfo info;
+                        // Cancel skips this file without a message.
+                        if (!passwordCache.GetPDFInfo(filename, out info))
+                        {
+                            continue;
+                        }
+
                         if (info.InvalidPassword)
                         {
-                            filePassword = passwordCache.GetLast();
-                            if (filePassword != "")
-                            {
-                                info = pdf.GetPDFInfo(filename, filePassword);
-                            }
-
-                            if (info.InvalidPassword)
-                            {
-                                filePassword = passwordCache.Get(filename);
-                                if (filePassword != "")
-                                {
-                                    info = pdf.GetPDFInfo(filename, filePassword);
-                                }
-
-                                if (info.InvalidPassword)
-                                {
-                                    frmPassword fp = new frmPassword();
-                                    fp.filename = fi.Name;
-                                    // Cancel skips this file without a message.
-                                    if (fp.ShowDialog() == DialogResult.Cancel)
-                                    {
-                                        continue;
-                                    }
-                                    filePassword = fp.password;
-                                    if (filePassword != "")
-                                    {
-                                        info = pdf.GetPDFInfo(filename, filePassword);
-                                    }
-
-                                    if (info.InvalidPassword)
-                                    {
-                                        MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                        continue;
-                                    }
-                                }
-                            }
-
-                            // The worker looks the password up under the full path.
-                            passwordCache.Add(filename, filePassword);
+                            MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            continue;
                         }
 
                         if (!info.isValid)
@@ -173,7 +139,7 @@ namespace SimplePDFTools
 
                         // Indexed by 1-based page number; null when the file could not be read,
                         // then every page starts at 0.
-                        int[] rotations = pdf.GetPageRotation(filename, filePassword);
+                        int[] rotations = pdf.GetPageRotation(filename, passwordCache.Get(filename));
                         listViewPages.BeginUpdate();
                         for (int page = 1; page <= info.PageCount; page++)
                         {

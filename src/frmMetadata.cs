@@ -95,7 +95,6 @@ namespace SimplePDFTools
             {
                 PDFInfo info;
                 PasswordCache passwordCache;
-                string filePassword = "";
 
                 openFileDialog1.CheckFileExists = true;
                 openFileDialog1.CheckPathExists = true;
@@ -116,51 +115,17 @@ namespace SimplePDFTools
                     Properties.Settings.Default.Save();
                     QuickPDFWrapper pdf = QuickPDFWrapper.Instance;
                     passwordCache = PasswordCache.Instance;
-                    info = pdf.GetPDFInfo(filename, "");
+                    if (!passwordCache.GetPDFInfo(filename, out info))
+                    {
+                        this.Cursor = Cursors.Default;
+                        return;
+                    }
+
                     if (info.InvalidPassword)
                     {
-                        filePassword = passwordCache.GetLast();
-                        if (filePassword != "")
-                        {
-                            info = pdf.GetPDFInfo(filename, filePassword);
-                        }
-
-                        if (info.InvalidPassword)
-                        {
-                            filePassword = passwordCache.Get(filename);
-                            if (filePassword != "")
-                            {
-                                info = pdf.GetPDFInfo(filename, filePassword);
-                            }
-
-                            if (info.InvalidPassword)
-                            {
-                                frmPassword fp = new frmPassword();
-                                fp.filename = fi.Name;
-                                if (fp.ShowDialog() == DialogResult.Cancel)
-                                {
-                                    this.Cursor = Cursors.Default;
-                                    return;
-                                }
-                                else
-                                {
-                                    filePassword = fp.password;
-                                    if (filePassword != "")
-                                    {
-                                        info = pdf.GetPDFInfo(filename, filePassword);
-                                    }
-
-                                    if (info.InvalidPassword)
-                                    {
-                                        this.Cursor = Cursors.Default;
-                                        MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                        return;
-                                    }
-                                }
-                            }
-                        }
-
-                        passwordCache.Add(filename, filePassword);
+                        this.Cursor = Cursors.Default;
+                        MessageBox.Show(lang.getMsg("wrongpassword"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
 
                     if (!info.isValid)

@@ -16,6 +16,11 @@ namespace SimplePDFTools.Tests
             {
                 frmDecrypt form = Ui.Open<frmDecrypt>();
                 Ui.Answers.Enqueue(source);
+                Ui.Answers.Enqueue("wrong");
+                Ui.Click(form, "buttonOpenFile");
+                Assert.Contains(Language.Instance.getMsg("wrongpassword"), Ui.Messages);
+                Assert.False(Ui.Field<Button>(form, "buttonCreate").Enabled);
+                Ui.Answers.Enqueue(source);
                 Ui.Answers.Enqueue("decrypt-user");
                 Ui.Click(form, "buttonOpenFile");
                 Assert.Contains("User password: Yes", Ui.Field<Label>(form, "labelSecurity").Text);
