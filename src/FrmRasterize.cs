@@ -476,10 +476,13 @@ namespace SimplePDFTools
           {
             bwResult = lang.getMsg("couldnotopenfile");
 
-            // Enable create button, exit and select file buttons
-            this.buttonCreate.Enabled = true;
-            this.buttonExit.Enabled = true;
-            this.buttonSelectFile.Enabled = true;
+            // Enable create button, exit and select file buttons, on the UI thread that owns them
+            this.Invoke((MethodInvoker)delegate
+            {
+              this.buttonCreate.Enabled = true;
+              this.buttonExit.Enabled = true;
+              this.buttonSelectFile.Enabled = true;
+            });
             return;
           }
 

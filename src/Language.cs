@@ -170,6 +170,7 @@ namespace SimplePDFTools
             { "mergeextractreorderrotate", "Merge / Extract / Reorder / Rotate" },
             { "move", "Move" },
             { "movehelp", "Offset in pixels" },
+            { "no", "No" },
             { "noresize", "No resizing" },
             { "ok", "OK" },
             { "openfile", "Open file..." },
@@ -241,6 +242,7 @@ namespace SimplePDFTools
             { "unknownimages", "%1 image(s) have an unknown type and were saved as .unknown." },
             { "writingfileerror", "The file could not be written." },
             { "wrongpassword", "The password is wrong." },
+            { "yes", "Yes" },
             { "youhavetodecrypt", "Please decrypt it first." },
             { "zoomonetoone", "Zoom 1:1" },
             { "zoomtofit", "Zoom to fit" }
@@ -355,6 +357,7 @@ namespace SimplePDFTools
             { "mergeextractreorderrotate", "Zusammenfügen / Extrahieren / Sortieren / Drehen" },
             { "move", "Verschieben" },
             { "movehelp", "Versatz in Pixeln" },
+            { "no", "Nein" },
             { "noresize", "Keine Größenänderung" },
             { "ok", "OK" },
             { "openfile", "Datei öffnen..." },
@@ -426,6 +429,7 @@ namespace SimplePDFTools
             { "unknownimages", "%1 Bild(er) haben einen unbekannten Typ und wurden als .unknown gespeichert." },
             { "writingfileerror", "Die Datei konnte nicht geschrieben werden." },
             { "wrongpassword", "Das Passwort ist falsch." },
+            { "yes", "Ja" },
             { "youhavetodecrypt", "Bitte entschlüsseln Sie sie zuerst." },
             { "zoomonetoone", "Zoom 1:1" },
             { "zoomtofit", "Einpassen" }

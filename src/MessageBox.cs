@@ -23,7 +23,8 @@ namespace SimplePDFTools
                 frm.message = text;
                 frm.icon = SystemIcons.Information;
 
-                return frm.ShowDialog();
+                // The form is disposed once it is closed, so no window handles are left behind.
+                using (frm) return frm.ShowDialog();
             }
             catch
             {
@@ -43,7 +44,7 @@ namespace SimplePDFTools
                 frm.message = text;
                 frm.icon = SystemIcons.Information;
 
-                return frm.ShowDialog();
+                using (frm) return frm.ShowDialog();
             }
             catch
             {
@@ -61,7 +62,7 @@ namespace SimplePDFTools
                 frm.message = text;
                 frm.icon = getIcon(icon);
 
-                return frm.ShowDialog();
+                using (frm) return frm.ShowDialog();
             }
             catch
             {
@@ -78,8 +79,9 @@ namespace SimplePDFTools
                 frm.caption = caption;
                 frm.message = text;
                 frm.icon = getIcon(icon);
+                frm.buttons = buttons;
 
-                return frm.ShowDialog();
+                using (frm) return frm.ShowDialog();
             }
             catch
             {

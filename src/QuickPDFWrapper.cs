@@ -75,11 +75,12 @@ namespace SimplePDFTools
             PdfInfo.isValid = true;
             PdfInfo.PDFVersion = 0;
             PdfInfo.PDFVersionString = "";
+            int retval = 0;
 
             try
             {
                 //Load the file
-                int retval = qp.LoadFromFile(filename, password);
+                retval = qp.LoadFromFile(filename, password);
 
                 //Check if the file has been loaded
                 if (retval == 1)
@@ -208,6 +209,8 @@ namespace SimplePDFTools
 #pragma warning disable CS0168
             catch (Exception ex)
             {
+                // A loaded file is removed here too, so a failed read leaves no document open.
+                if (retval == 1) qp.RemoveDocument(qp.SelectedDocument());
                 PdfInfo.isValid = false;
                 PdfInfo.PageCount = 0;
                 PdfInfo.PDFVersion = 0;
@@ -218,9 +221,10 @@ namespace SimplePDFTools
 
         public int[] GetPageRotation(string filename, string password)
         {
+            int doc = 0;
             try
             {
-                int doc = qp.DAOpenFileReadOnly(filename, password);
+                doc = qp.DAOpenFileReadOnly(filename, password);
                 // A result of 0 means the file could not be opened, and the caller gets null, the
                 // same as when an exception is thrown.
                 if (doc == 0)
@@ -275,14 +279,14 @@ namespace SimplePDFTools
                         }
                     }
                 }
-                // This close is skipped if a call above throws, so the catch path returns null
-                // with the file still open.
+                // If a call above throws, the catch closes the file instead.
                 qp.DACloseFile(doc);
                 return rotations;
             }
 #pragma warning disable CS0168
             catch (Exception ex)
             {
+                if (doc != 0) qp.DACloseFile(doc);
                 return null;
             }
         }

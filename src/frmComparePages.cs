@@ -594,8 +594,10 @@ namespace SimplePDFTools
                 bw_resizeFit1to2 = radioButtonResizeFit1to2.Checked;
                 bw_resizeFit2to1 = radioButtonResizeFit2to1.Checked;
 
-                // Workspace
+                // Workspace. The last canvas is released, so a failed run shows no stale image.
                 pictureBoxCompare.Image = null;
+                if (bw_compare != null) bw_compare.Dispose();
+                bw_compare = null;
                 pictureBoxCompare.Visible = false;
                 textBoxLog.Clear();
                 textBoxLog.Visible = true;
@@ -1117,6 +1119,9 @@ namespace SimplePDFTools
                     {
                         backgroundWorker1.ReportProgress(0, lang.getMsg("rasterize2failed"));
                     }
+                    // A page rendered in this run is not rotated yet, so it is not kept either.
+                    if (rotate1) page1 = null;
+                    if (rotate2) page2 = null;
                     return;
                 }
 
@@ -1189,8 +1194,10 @@ namespace SimplePDFTools
                         gfx.DrawImage(page1, new Rectangle(0, 0, page2.Width, page2.Height), new Rectangle(0, 0, page1.Width, page1.Height), GraphicsUnit.Pixel);
                         // The cache now holds the resized raster. On a later run that reuses both
                         // cached pages, the sizes already match and the resize is skipped.
+                        page1.Dispose();
                         page1 = new Bitmap(bp_page1);
                         gfx.Dispose();
+                        bp_page1.Dispose();
                         
                         backgroundWorker1.ReportProgress(0, lang.getMsg("done"));
                     }
@@ -1204,8 +1211,10 @@ namespace SimplePDFTools
                         gfx.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
                         gfx.Clear(bw_colorBackground);
                         gfx.DrawImage(page2, new Rectangle(0, 0, page1.Width, page1.Height), new Rectangle(0, 0, page2.Width, page2.Height), GraphicsUnit.Pixel);
+                        page2.Dispose();
                         page2 = new Bitmap(bp_page2);
                         gfx.Dispose();
+                        bp_page2.Dispose();
                         backgroundWorker1.ReportProgress(0, lang.getMsg("done"));
                     }
                 }
@@ -1222,6 +1231,7 @@ namespace SimplePDFTools
                 bw_compare = new Bitmap(bw_width, bw_height, PixelFormat.Format24bppRgb);
                 Graphics bp_gfx = Graphics.FromImage(bw_compare);
                 bp_gfx.Clear(bw_colorBackground);
+                bp_gfx.Dispose();
                 
                 // Paint final compared page to show all combinations
                 switch (bw_intersectOrder)
@@ -1475,7 +1485,7 @@ namespace SimplePDFTools
                     CurrentZoomFactor = ZoomFactor.ZoomToFit;
                 }
 
-                if (bw_iZoom == ZoomFactor.ZoomOneToOne)
+                if (bw_iZoom == ZoomFactor.ZoomOneToOne & bw_compare != null)
                 {
                     // At 1:1 the box takes the canvas size, and the auto-scrolling panel supplies
                     // scroll bars.
@@ -1490,9 +1500,10 @@ namespace SimplePDFTools
                 buttonZoom100.Enabled = true;
                 buttonZoomFit.Enabled = true;
                 buttonExit.Enabled = true;
-                textBoxLog.Visible = false;
+                // Without a canvas the run failed, and the log that tells why stays in view.
+                textBoxLog.Visible = bw_compare == null;
 
-                pictureBoxCompare.Visible = true;
+                pictureBoxCompare.Visible = bw_compare != null;
                 pictureBoxCompare.Image = bw_compare;
 
             }

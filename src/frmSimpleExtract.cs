@@ -243,6 +243,7 @@ namespace SimplePDFTools
             }
             catch
             {
+                this.Cursor = Cursors.Default;
                 MessageBox.Show(lang.getMsg("unexpectederror"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -345,6 +346,8 @@ namespace SimplePDFTools
                             pictureBoxPreview.SizeMode = PictureBoxSizeMode.Normal;
                             CurrentZoomFactor = ZoomFactor.ZoomOneToOne;
                         }
+                        // The page shown before is released, as nothing else holds it.
+                        if (pictureBoxPreview.Image != null) pictureBoxPreview.Image.Dispose();
                         pictureBoxPreview.Image = img;
                     }
                     catch
@@ -477,8 +480,10 @@ namespace SimplePDFTools
                 this.buttonOpenFile.Enabled = true;
                 this.buttonDeselectAll.Enabled = true;
                 this.buttonSelectAll.Enabled = true;
-                this.buttonZoom100.Enabled = true;
-                this.buttonZoomFit.Enabled = true;
+                this.listViewPages.Enabled = true;
+                // The zoom buttons return as checkBoxShowPreview_CheckedChanged would set them.
+                this.buttonZoom100.Enabled = checkBoxShowPreview.Checked & pictureBoxPreview.Image != null;
+                this.buttonZoomFit.Enabled = checkBoxShowPreview.Checked & pictureBoxPreview.Image != null;
                 labelPleaseWait.Visible = false;
                 // One message covers every failure: load, any single page copy, save, or an
                 // exception.
@@ -550,6 +555,9 @@ namespace SimplePDFTools
                     buttonSelectAll.Enabled = false;
                     buttonZoom100.Enabled = false;
                     buttonZoomFit.Enabled = false;
+                    // A page selected now would render its preview with the library the worker
+                    // uses, so the list stays off until the worker is done.
+                    listViewPages.Enabled = false;
                     bwResult = true;
                     bwFilename = labelFilename.Text;
                     bwPassword = passwordCache.Get(bwFilename);

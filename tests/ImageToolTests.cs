@@ -96,6 +96,31 @@ namespace SimplePDFTools.Tests
             });
         }
 
+        [Fact]
+        public void AFailedFirstRenderAtOneToOneLeavesTheFormUsable()
+        {
+            string folder = TestFiles.NewFolder();
+            string one = TestFiles.Pdf(Path.Combine(folder, "one.pdf"), new[] { "Left" });
+            string two = TestFiles.Pdf(Path.Combine(folder, "two.pdf"), new[] { "Right side" });
+            Ui.Run(() =>
+            {
+                frmComparePages form = Ui.Open<frmComparePages>();
+                Ui.Answers.Enqueue(one);
+                Ui.Click(form, "buttonSelectFile1");
+                Ui.Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Ui.Answers.Enqueue(two);
+                Ui.Click(form, "buttonSelectFile2");
+                File.Delete(one);
+                Ui.Click(form, "buttonZoom100");
+                Ui.WaitForWorkers(form);
+                Assert.True(Ui.Field<Button>(form, "buttonUpdate").Enabled);
+                Assert.Null(Ui.Field<PictureBox>(form, "pictureBoxCompare").Image);
+                TextBox log = Ui.Field<TextBox>(form, "textBoxLog");
+                Assert.True(log.Visible);
+                Assert.Contains(Language.Instance.getMsg("rasterize1failed"), log.Text);
+            });
+        }
+
         /// <summary>Runs in a fresh domain, whose settings file lies in the fresh folder that XDG_DATA_HOME names.</summary>
         private static void SaveAndReloadTheSettings()
         {

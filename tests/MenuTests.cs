@@ -56,5 +56,13 @@ namespace SimplePDFTools.Tests
             Assert.Contains(Ui.Messages, m => m.StartsWith("Version "));
             Assert.DoesNotContain(Ui.Messages, m => m.Contains(Language.Instance.getMsg("unexpectederror")));
         }
+
+        [Fact]
+        public void MessageBoxAnswersWithTheButtonsItWasAskedFor()
+        {
+            DialogResult answer = DialogResult.None;
+            Ui.Run(() => answer = MessageBox.Show("?", "SimplePDFTools", MessageBoxButtons.YesNo, MessageBoxIcon.Question));
+            Assert.Equal(DialogResult.Yes, answer);
+        }
     }
 }

@@ -22,8 +22,12 @@ namespace SimplePDFTools.Tests
                 Ui.Click(form, "buttonOpenFile");
                 Ui.Field<ListView>(form, "listViewPages").Items[1].Checked = false;
                 Ui.Answers.Enqueue(output);
-                Ui.Click(form, "buttonCreate");
+                Ui.Field<Button>(form, "buttonCreate").PerformClick();
+                // A page chosen for the preview now would use the library beside the extraction.
+                bool listOnDuringTheRun = Ui.Field<ListView>(form, "listViewPages").Enabled;
                 Ui.WaitForWorkers(form);
+                Assert.False(listOnDuringTheRun);
+                Assert.True(Ui.Field<ListView>(form, "listViewPages").Enabled);
             });
             PdfDocument result = PdfReader.Open(output, PdfDocumentOpenMode.Import);
             Assert.Equal(new[] { 0, 180 }, result.Pages.Cast<PdfPage>().Select(p => p.Rotate).ToArray());
