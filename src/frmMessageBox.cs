@@ -39,7 +39,8 @@ namespace SimplePDFTools
             {
                 Button button = i == 0 ? buttonOK : new Button();
                 string key = answers[i].ToString().ToLowerInvariant();
-                button.Text = Language.Instance.getMsg(key) == key ? answers[i].ToString() : Language.Instance.getMsg(key);
+                string text = Language.Instance.getMsg(key);
+                button.Text = text == key ? answers[i].ToString() : text;
                 button.DialogResult = answers[i];
                 button.Size = buttonOK.Size;
                 button.Anchor = buttonOK.Anchor;
