@@ -448,9 +448,9 @@ namespace SimplePDFTools
 					listViewMergeFiles.BeginUpdate();
 					if (listViewMergeFiles.FocusedItem != null) {
 						listViewMergeFiles.FocusedItem.Remove();
-					};
+					}
 					listViewMergeFiles.EndUpdate();
-				};
+				}
 			} catch {
 				MessageBox.Show(lang.getMsg("unexpectederror"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
@@ -462,15 +462,15 @@ namespace SimplePDFTools
 				if (listViewMergeFiles.SelectedItems.Count == 0) {
 					MessageBox.Show(lang.getMsg("nothingtodelete"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
-				};
+				}
 
 				listViewMergeFiles.BeginUpdate();
 				if (listViewMergeFiles.FocusedItem != null) {
 					listViewMergeFiles.FocusedItem.Remove();
-				};
+				}
 				if (listViewMergeFiles.FocusedItem != null) {
 					listViewMergeFiles.FocusedItem.Focused = true;
-				};
+				}
 				listViewMergeFiles.EndUpdate();
 				listViewMergeFiles.Focus();
 			} catch {
@@ -484,7 +484,7 @@ namespace SimplePDFTools
 				if (listViewMergeFiles.SelectedItems.Count == 0) {
 					MessageBox.Show(lang.getMsg("nothingtomove"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
-				};
+				}
 				string temp;
 				int index = listViewMergeFiles.SelectedItems[0].Index;
 				Color color = listViewMergeFiles.Items[index].ForeColor;
@@ -493,7 +493,7 @@ namespace SimplePDFTools
 					temp = listViewMergeFiles.Items[index - 1].SubItems[i].Text;
 					listViewMergeFiles.Items[index - 1].SubItems[i].Text = listViewMergeFiles.Items[index].SubItems[i].Text;
 					listViewMergeFiles.Items[index].SubItems[i].Text = temp;
-				};
+				}
 				listViewMergeFiles.Items[index].ForeColor = listViewMergeFiles.Items[index - 1].ForeColor;
 				listViewMergeFiles.Items[index - 1].ForeColor = color;
 				listViewMergeFiles.Items[index - 1].Selected = true;
@@ -512,7 +512,7 @@ namespace SimplePDFTools
 				if (listViewMergeFiles.SelectedItems.Count == 0) {
 					MessageBox.Show(lang.getMsg("nothingtomove"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
-				};
+				}
 				string temp;
 				int index = listViewMergeFiles.SelectedItems[0].Index;
 				Color color = listViewMergeFiles.Items[index].ForeColor;
@@ -521,7 +521,7 @@ namespace SimplePDFTools
 					temp = listViewMergeFiles.Items[index + 1].SubItems[i].Text;
 					listViewMergeFiles.Items[index + 1].SubItems[i].Text = listViewMergeFiles.Items[index].SubItems[i].Text;
 					listViewMergeFiles.Items[index].SubItems[i].Text = temp;
-				};
+				}
 				listViewMergeFiles.Items[index].ForeColor = listViewMergeFiles.Items[index + 1].ForeColor;
 				listViewMergeFiles.Items[index + 1].ForeColor = color;
 				listViewMergeFiles.Items[index + 1].Selected = true;
@@ -558,7 +558,7 @@ namespace SimplePDFTools
 				if (listViewMergeFiles.Items.Count == 0) {
 					MessageBox.Show(lang.getMsg("nofilesinlist"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
-				};
+				}
 
 				saveFileDialog1.AddExtension = true;
 				saveFileDialog1.CheckFileExists = false;
@@ -608,7 +608,7 @@ namespace SimplePDFTools
 
 					labelPleaseWait.Visible = true;
 					backgroundWorker1.RunWorkerAsync();
-				};
+				}
 			} catch {
 				MessageBox.Show(lang.getMsg("unexpectederror"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
