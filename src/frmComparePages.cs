@@ -44,8 +44,8 @@ namespace SimplePDFTools
         private Color bw_colorPage2;
         private Color bw_colorOriginal;
         private Color bw_colorGrayScale;
-        private Color bw_colorTranparent1;
-        private Color bw_colorTranparent2;
+        private Color bw_colorTransparent1;
+        private Color bw_colorTransparent2;
         private Color bw_colorBackground;
         private Color bw_colorIntersect;
         private ColorScale bw_colorScalePage1;
@@ -117,7 +117,7 @@ namespace SimplePDFTools
             try
             {
                 lang = Language.Instance;
-                lang.SetFormLanguage((Form)this);
+                lang.SetFormLanguage(this);
 
                 CurrentZoomFactor = ZoomFactor.ZoomToFit;
                 page1 = null;
@@ -233,12 +233,11 @@ namespace SimplePDFTools
                     string filename = openFileDialog1.FileName;
                     FileInfo file = new FileInfo(filename);
 
-                    lastDirectory = (new FileInfo(openFileDialog1.FileName)).DirectoryName;
+                    lastDirectory = file.DirectoryName;
 
                     Properties.Settings.Default.LastDirectory = lastDirectory;
                     Properties.Settings.Default.Save();
 
-                    file = new FileInfo(filename);
                     QuickPDFWrapper quickpdf = QuickPDFWrapper.Instance;
                     pwc = PasswordCache.Instance;
 
@@ -345,12 +344,11 @@ namespace SimplePDFTools
                     string filename = openFileDialog1.FileName;
                     FileInfo file = new FileInfo(filename);
 
-                    lastDirectory = (new FileInfo(openFileDialog1.FileName)).DirectoryName;
+                    lastDirectory = file.DirectoryName;
 
                     Properties.Settings.Default.LastDirectory = lastDirectory;
                     Properties.Settings.Default.Save();
 
-                    file = new FileInfo(filename);
                     QuickPDFWrapper quickpdf = QuickPDFWrapper.Instance;
                     pwc = PasswordCache.Instance;
 
@@ -517,8 +515,8 @@ namespace SimplePDFTools
                 // Color equality also compares the name and known-colour state, so a named colour
                 // from settings would never equal the unnamed values GetPixel returns, and no
                 // pixel would be skipped as transparent.
-                bw_colorTranparent1 = Color.FromArgb(buttonTransparentColor1.BackColor.R, buttonTransparentColor1.BackColor.G, buttonTransparentColor1.BackColor.B);
-                bw_colorTranparent2 = Color.FromArgb(buttonTransparentColor2.BackColor.R, buttonTransparentColor2.BackColor.G, buttonTransparentColor2.BackColor.B);
+                bw_colorTransparent1 = Color.FromArgb(buttonTransparentColor1.BackColor.R, buttonTransparentColor1.BackColor.G, buttonTransparentColor1.BackColor.B);
+                bw_colorTransparent2 = Color.FromArgb(buttonTransparentColor2.BackColor.R, buttonTransparentColor2.BackColor.G, buttonTransparentColor2.BackColor.B);
                 // Stripped the same way because the Intersect pass compares canvas pixels with
                 // this colour to decide whether a spot is still empty.
                 bw_colorBackground = Color.FromArgb(buttonBGColor.BackColor.R, buttonBGColor.BackColor.G, buttonBGColor.BackColor.B);
@@ -1247,7 +1245,7 @@ namespace SimplePDFTools
                                 // Pixels equal to the page's transparent colour are skipped so
                                 // whatever lies beneath shows through. The canvas itself has no
                                 // alpha channel.
-                                if (page2.GetPixel(bw_x, bw_y) != bw_colorTranparent2)
+                                if (page2.GetPixel(bw_x, bw_y) != bw_colorTransparent2)
                                 {
                                     switch (bw_colorScalePage2)
                                     {
@@ -1276,26 +1274,22 @@ namespace SimplePDFTools
                         {
                             for (bw_x = 0; bw_x < page1.Width; bw_x++)
                             {
-                                bw_x = 0;
-                                for (bw_x = 0; bw_x < page1.Width; bw_x++)
+                                if (page1.GetPixel(bw_x, bw_y) != bw_colorTransparent1)
                                 {
-                                    if (page1.GetPixel(bw_x, bw_y) != bw_colorTranparent1)
+                                    switch (bw_colorScalePage1)
                                     {
-                                        switch (bw_colorScalePage1)
-                                        {
-                                            case ColorScale.Original:
-                                                bw_compare.SetPixel(bw_x + bw_MoveRight1, bw_y + bw_MoveDown1, page1.GetPixel(bw_x, bw_y));
-                                                break;
-                                            case ColorScale.GrayScale:
-                                                bw_colorOriginal = page1.GetPixel(bw_x, bw_y);
-                                                bw_grayscale = (int)(bw_colorOriginal.R * 0.3 + bw_colorOriginal.G * 0.59 + bw_colorOriginal.B * 0.11);
-                                                bw_colorGrayScale = Color.FromArgb(bw_grayscale, bw_grayscale, bw_grayscale);
-                                                bw_compare.SetPixel(bw_x + bw_MoveRight1, bw_y + bw_MoveDown1, bw_colorGrayScale);
-                                                break;
-                                            case ColorScale.Single:
-                                                bw_compare.SetPixel(bw_x + bw_MoveRight1, bw_y + bw_MoveDown1, bw_colorPage1);
-                                                break;
-                                        }
+                                        case ColorScale.Original:
+                                            bw_compare.SetPixel(bw_x + bw_MoveRight1, bw_y + bw_MoveDown1, page1.GetPixel(bw_x, bw_y));
+                                            break;
+                                        case ColorScale.GrayScale:
+                                            bw_colorOriginal = page1.GetPixel(bw_x, bw_y);
+                                            bw_grayscale = (int)(bw_colorOriginal.R * 0.3 + bw_colorOriginal.G * 0.59 + bw_colorOriginal.B * 0.11);
+                                            bw_colorGrayScale = Color.FromArgb(bw_grayscale, bw_grayscale, bw_grayscale);
+                                            bw_compare.SetPixel(bw_x + bw_MoveRight1, bw_y + bw_MoveDown1, bw_colorGrayScale);
+                                            break;
+                                        case ColorScale.Single:
+                                            bw_compare.SetPixel(bw_x + bw_MoveRight1, bw_y + bw_MoveDown1, bw_colorPage1);
+                                            break;
                                     }
                                 }
                             }
@@ -1310,7 +1304,7 @@ namespace SimplePDFTools
                         {
                             for (bw_x = 0; bw_x < page1.Width; bw_x++)
                             {
-                                if (page1.GetPixel(bw_x, bw_y) != bw_colorTranparent1)
+                                if (page1.GetPixel(bw_x, bw_y) != bw_colorTransparent1)
                                 {
                                     switch (bw_colorScalePage1)
                                     {
@@ -1336,7 +1330,7 @@ namespace SimplePDFTools
                         {
                             for (bw_x = 0; bw_x < page2.Width; bw_x++)
                             {
-                                if (page2.GetPixel(bw_x, bw_y) != bw_colorTranparent2)
+                                if (page2.GetPixel(bw_x, bw_y) != bw_colorTransparent2)
                                 {
                                     switch (bw_colorScalePage2)
                                     {
@@ -1367,7 +1361,7 @@ namespace SimplePDFTools
                         {
                             for (bw_x = 0; bw_x < page1.Width; bw_x++)
                             {
-                                if (page1.GetPixel(bw_x, bw_y) != bw_colorTranparent1)
+                                if (page1.GetPixel(bw_x, bw_y) != bw_colorTransparent1)
                                 {
                                     switch (bw_colorScalePage1)
                                     {
@@ -1393,7 +1387,7 @@ namespace SimplePDFTools
                         {
                             for (bw_x = 0; bw_x < page2.Width; bw_x++)
                             {
-                                if (page2.GetPixel(bw_x, bw_y) != bw_colorTranparent2)
+                                if (page2.GetPixel(bw_x, bw_y) != bw_colorTransparent2)
                                 {
                                     switch (bw_colorScalePage2)
                                     {
