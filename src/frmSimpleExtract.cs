@@ -148,7 +148,6 @@ namespace SimplePDFTools
                     lastDirectory = fi.DirectoryName;
                     Properties.Settings.Default.LastDirectory = lastDirectory;
                     Properties.Settings.Default.Save();
-                    fi = new FileInfo(filename);
                     QuickPDFWrapper pdf = QuickPDFWrapper.Instance;
                     passwordCache = PasswordCache.Instance;
                     // Passwords are tried in this order: none, the last one used, the one cached
@@ -325,8 +324,8 @@ namespace SimplePDFTools
                         // At 72 DPI one pixel equals one PDF point, so a 612 x 792 point page
                         // renders as a 612 x 792 pixel image.
                         Byte[] bytes = quickpdf.DARenderPageToString(hFile, hPage, 1, 72);
-                        System.IO.MemoryStream str = new System.IO.MemoryStream(bytes);
-                        Image img = Image.FromStream(str);
+                        System.IO.MemoryStream stream = new System.IO.MemoryStream(bytes);
+                        Image img = Image.FromStream(stream);
                         if (iZoom == ZoomFactor.ZoomToFit)
                         {
                             // The 2 pixels allow for the FixedSingle border. The 696 x 331 panel
@@ -526,23 +525,23 @@ namespace SimplePDFTools
                     }
 
                     Int32 pagenr = 0;
-                    bool b = false;
+                    bool anyPageChecked = false;
                     // One entry longer than the page count so page numbers index it directly,
                     // leaving index 0 unused. Three pages give bwPages[1..3] in an array of 4.
                     bwPages = new bool[listViewPages.Items.Count + 1];
-                    foreach (ListViewItem li1 in listViewPages.Items)
+                    foreach (ListViewItem pageItem in listViewPages.Items)
                     {
                         ++pagenr;
-                        bwPages[pagenr] = li1.Checked;
-                        if (li1.Checked)
+                        bwPages[pagenr] = pageItem.Checked;
+                        if (pageItem.Checked)
                         {
-                            b = true;
+                            anyPageChecked = true;
                         }
                     }
 
                     // With no page ticked, the worker is never started and the controls stay
                     // enabled.
-                    if (!b)
+                    if (!anyPageChecked)
                     {
                         MessageBox.Show(lang.getMsg("nopageselected"), "SimplePDFTools", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
