@@ -492,10 +492,10 @@ namespace SimplePDFTools
           quickdoc.SetJPEGQuality(bwJPEGQuality);
 
           // Process each page...
-          for (int pageCount = 1; pageCount <= bwPageCount; pageCount++)
+          for (int pageNumber = 1; pageNumber <= bwPageCount; pageNumber++)
           {
             // Jump to page
-            hPage = quickdoc.DAFindPage(hDoc, pageCount);
+            hPage = quickdoc.DAFindPage(hDoc, pageNumber);
 
             // Valid page?
             if (hPage != 0)
@@ -506,7 +506,7 @@ namespace SimplePDFTools
                 // Output is folder\prefix + padded page + "." + type. For example, prefix
                 // "report_" with page 7 of 120 as JPG gives "report_007.jpg". Existing files with
                 // the same name are passed to the renderer as they are.
-                result = quickdoc.DARenderPageToFile(hDoc, hPage, bwFiletypeIndex, bwDPI, bwPath + "\\" + bwFilenameBase + pageCount.ToString().PadLeft(bwPageCountLength, '0') + "." + bwFiletype);
+                result = quickdoc.DARenderPageToFile(hDoc, hPage, bwFiletypeIndex, bwDPI, bwPath + "\\" + bwFilenameBase + pageNumber.ToString().PadLeft(bwPageCountLength, '0') + "." + bwFiletype);
 
                 // Check result
                 if (result != 1)
@@ -526,7 +526,7 @@ namespace SimplePDFTools
             }
 
             // Update progress bar?
-            if (bwShowProgress) this.backgroundWorker1.ReportProgress(pageCount);
+            if (bwShowProgress) this.backgroundWorker1.ReportProgress(pageNumber);
           }
 
           // Close file
