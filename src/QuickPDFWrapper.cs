@@ -44,8 +44,7 @@ namespace SimplePDFTools
                     return qp;
                 }
             }
-#pragma warning disable CS0168
-            catch (Exception e)
+            catch
             {
                 MessageBox.Show("unexpectederror");
                 return null;
@@ -185,7 +184,7 @@ namespace SimplePDFTools
 
                     // The loaded file is removed once the fields are read, so repeated calls leave
                     // no documents open in the shared library instance.
-                    qp.RemoveDocument((qp.SelectedDocument()));
+                    qp.RemoveDocument(qp.SelectedDocument());
                 }
                 else
                 {
@@ -206,8 +205,7 @@ namespace SimplePDFTools
                     PdfInfo.PDFVersionString = "";
                 }
             }
-#pragma warning disable CS0168
-            catch (Exception ex)
+            catch
             {
                 // A loaded file is removed here too, so a failed read leaves no document open.
                 if (retval == 1) qp.RemoveDocument(qp.SelectedDocument());
@@ -283,8 +281,7 @@ namespace SimplePDFTools
                 qp.DACloseFile(doc);
                 return rotations;
             }
-#pragma warning disable CS0168
-            catch (Exception ex)
+            catch
             {
                 if (doc != 0) qp.DACloseFile(doc);
                 return null;
